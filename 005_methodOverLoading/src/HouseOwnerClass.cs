@@ -1,0 +1,27 @@
+using System;
+
+namespace methodOverLoading
+{
+    class HouseOwnerClass
+    {
+        public void BedRoom(string nameandColor) {
+            Console.WriteLine(nameandColor);
+        }
+        public void BedRoom(string MemberName,string Color) {
+            Console.WriteLine(MemberName + " Like " + Color + " Color");
+        }
+        static void Main(string[] args) {
+            HouseOwnerClass H = new HouseOwnerClass();
+            H.BedRoom("My Name is Maya I like Lavender color");
+            H.BedRoom("My Name is Leon I like Light Blue color");
+            // Two string arguments select the two-parameter overload, which builds the sentence;
+            // one argument prints it unchanged, e.g. "MAYA Like Lavender Color".
+            H.BedRoom("MAYA","Lavender");
+   
+
+            // Keeps the console window open until Enter is pressed.
+            Console.ReadLine();
+
+        }
+    }
+}
