@@ -7,8 +7,8 @@ namespace SealedClassConsole
         static void Main(string[] args)
         {
             
-            OwnerofficialRoom om = new OwnerofficialRoom();
-            om.AllMyPersonalItems();
+            OwnerofficialRoom room = new OwnerofficialRoom();
+            room.AllMyPersonalItems();
             // Waits for Enter so the console window stays open.
             Console.ReadLine();
 

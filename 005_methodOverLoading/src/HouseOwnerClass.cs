@@ -11,12 +11,12 @@ namespace methodOverLoading
             Console.WriteLine(MemberName + " Like " + Color + " Color");
         }
         static void Main(string[] args) {
-            HouseOwnerClass H = new HouseOwnerClass();
-            H.BedRoom("My Name is Maya I like Lavender color");
-            H.BedRoom("My Name is Leon I like Light Blue color");
+            HouseOwnerClass owner = new HouseOwnerClass();
+            owner.BedRoom("My Name is Maya I like Lavender color");
+            owner.BedRoom("My Name is Leon I like Light Blue color");
             // Two string arguments select the two-parameter overload, which builds the sentence;
             // one argument prints it unchanged, e.g. "MAYA Like Lavender Color".
-            H.BedRoom("MAYA","Lavender");
+            owner.BedRoom("MAYA","Lavender");
    
 
             // Keeps the console window open until Enter is pressed.
