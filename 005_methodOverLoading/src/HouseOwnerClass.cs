@@ -14,8 +14,8 @@ namespace methodOverLoading
             HouseOwnerClass owner = new HouseOwnerClass();
             owner.BedRoom("My Name is Maya I like Lavender color");
             owner.BedRoom("My Name is Leon I like Light Blue color");
-            // Two string arguments select the two-parameter overload, which builds the sentence;
-            // one argument prints it unchanged, e.g. "MAYA Like Lavender Color".
+            // Two string arguments select the two-parameter overload, which builds the sentence,
+            // e.g. "MAYA Like Lavender Color"; one argument prints it unchanged.
             owner.BedRoom("MAYA","Lavender");
    
 
